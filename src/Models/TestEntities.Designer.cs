@@ -2,7 +2,7 @@ namespace Test.Models
 {
     #region Contexts
 
-    public class TestEntities : global::System.Data.Objects.ObjectContext
+    public class TestEntities : global::System.Data.Entity.Core.Objects.ObjectContext
     {
         #region Constructors
     
@@ -23,7 +23,7 @@ namespace Test.Models
         /// <summary>
         /// Initialize a new TestEntities object.
         /// </summary>
-        public TestEntities(global::System.Data.EntityClient.EntityConnection connection) : base(connection, "TestEntities")
+        public TestEntities(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : base(connection, "TestEntities")
         {
         }
 
@@ -31,11 +31,11 @@ namespace Test.Models
 
         #region ObjectSet Properties
     
-        private global::System.Data.Objects.ObjectQuery<global::Test.Models.Customer> _Customer;
+        private global::System.Data.Entity.Core.Objects.ObjectQuery<global::Test.Models.Customer> _Customer;
         /// <summary>
         /// There are no comments for Customer in the schema.
         /// </summary>
-        public global::System.Data.Objects.ObjectQuery<global::Test.Models.Customer> Customer
+        public global::System.Data.Entity.Core.Objects.ObjectQuery<global::Test.Models.Customer> Customer
         {
             get
             {
