@@ -19,8 +19,7 @@ namespace Test.Controllers
 
         public ActionResult Customer()
         {
-            var customer = db.Customer.ToList();
-            return View(customer);
+            return View(db.Customer.ToList());
         }
     }
 }
